@@ -42,7 +42,7 @@ namespace MIBERA.Examples.AdvancePayment
             string line;
             while (Program.state == null && (line = Console.ReadLine()) != null)
             {
-                string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                string[] words = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 string action = words.Length > 0 ? words[0] : "";
                 try
                 {

@@ -83,6 +83,7 @@ namespace System.Workflow.Activities
     {
     }
 
+    [Serializable]
     public class ExternalDataEventArgs : EventArgs
     {
         private Guid instanceId;
@@ -113,7 +114,7 @@ namespace System.Workflow.Activities
             }
         }
 
-        // Delivers every event of the service's [ExternalDataExchange] interfaces to the instance its args name.
+        // Delivers every event of the service's [ExternalDataExchange] interfaces to the instance its args name; the args must be serializable.
         public void AddService(object service)
         {
             foreach (Type interfaceType in service.GetType().GetInterfaces())
@@ -126,6 +127,10 @@ namespace System.Workflow.Activities
                 {
                     EventHandler<ExternalDataEventArgs> deliver = delegate(object sender, ExternalDataEventArgs e)
                     {
+                        if (!e.GetType().IsDefined(typeof(SerializableAttribute), false))
+                        {
+                            throw new InvalidOperationException(string.Format("Event args of type {0} are not serializable.", e.GetType().Name));
+                        }
                         this.runtime.GetWorkflow(e.InstanceId).Deliver(interfaceType, eventInfo.Name, e);
                     };
                     eventInfo.AddEventHandler(service, Delegate.CreateDelegate(eventInfo.EventHandlerType, deliver.Target, deliver.Method));

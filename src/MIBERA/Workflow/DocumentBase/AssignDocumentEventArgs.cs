@@ -2,6 +2,7 @@ using System;
 
 namespace MIBERA.Workflow.DocumentBase
 {
+    [Serializable]
     public class AssignDocumentEventArgs : DocumentEventArgs
     {
         private string employeeName;

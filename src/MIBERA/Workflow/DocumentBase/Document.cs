@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 
 namespace MIBERA.Workflow.DocumentBase
 {
+    [Serializable]
     public class Document : IDocument
     {
         private IDictionary<string, string> fields;
