@@ -7,7 +7,7 @@ using Xunit;
 
 namespace MIBERA.Tests
 {
-    // Runs MyWorkflow as its host does, one test a job of the Advance Payment route, then the rules they rest on.
+    // Runs MyWorkflow as its host does, one test a step of the Advance Payment route, then the rules they rest on.
     public class MyWorkflowTests
     {
         private DocumentService service = new DocumentService();
